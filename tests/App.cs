@@ -1,0 +1,101 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LoLStudio2.Tests
+{
+    /// <summary>
+    /// Starts MAIN the way Program.Main does, on a settings.xml written beside the test host's
+    /// executable, with a copy of the shipped Data folder and an empty game folder.
+    /// </summary>
+    class App : IDisposable
+    {
+        public readonly string data;
+        public readonly string lol;
+        public MAIN main;
+
+        public App(string settings = null)
+        {
+            string root = Path.Combine(Path.GetTempPath(), "lolstudio2-" + Guid.NewGuid().ToString("N"));
+            data = Path.Combine(root, "Data");
+            lol = Path.Combine(root, "LoL");
+            copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), data);
+            Directory.CreateDirectory(lol);
+            File.WriteAllText(SettingsFile, settings ?? "<Settings><pathData>" + data + "</pathData><pathLoL>" + lol
+                + "</pathLoL><remindPath>false</remindPath></Settings>");
+        }
+
+        public static string SettingsFile
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "settings.xml"); }
+        }
+
+        public MAIN start()
+        {
+            main = new MAIN();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>Starts MAIN and clicks Start.</summary>
+        public MAIN load()
+        {
+            start();
+            get<Button>("bStart").PerformClick();
+            Application.DoEvents();
+            return main;
+        }
+
+        public T get<T>(string name) where T : Control
+        {
+            return (T)main.Controls.Find(name, true).Single();
+        }
+
+        public string log
+        {
+            get { return get<TextBox>("tLog").Text; }
+        }
+
+        /// <summary>Raises a protected On... event method of a control, as a user's action does.</summary>
+        public static void raise(Control control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(control, new object[] { args });
+            Application.DoEvents();
+        }
+
+        public static void click(Control control)
+        {
+            raise(control, "OnClick", EventArgs.Empty);
+        }
+
+        public static void rightClick(Control control)
+        {
+            raise(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
+        }
+
+        public void Dispose()
+        {
+            if (main == null) return;
+            Messenger.unsubscribe(main, MsgType.log);
+            Messenger.unsubscribe(main, MsgType.progress);
+            if (CALCULATOR.calculator != null) CALCULATOR.calculator.Close();
+            if (PROFILE.profile != null) PROFILE.profile.Close();
+            main.Close();
+            main.Dispose();
+        }
+
+        private static void copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from)) File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (string dir in Directory.GetDirectories(from)) copy(dir, Path.Combine(to, Path.GetFileName(dir)));
+        }
+    }
+}
