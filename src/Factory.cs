@@ -64,6 +64,8 @@ namespace LoLStudio2
             TextBox category = new TextBox();
             category.Text = type;
             category.Width = gridWidth - 6;
+            // Mono gives a TextBox its own edit menu, which would show in place of the strip.
+            category.ContextMenu = null;
             category.ContextMenuStrip = MAIN.cms;
             return category;
         }
