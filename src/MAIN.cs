@@ -1473,19 +1473,11 @@ namespace LoLStudio2
             Image tim = target.Image;
             String tid = target.Tag.ToString();
             String tcc = target.Controls[0].Text;
+            String ttx = target.Text;
 
             target.Image = Helper.resizeImage(source.Image, target.Image.Width, target.Image.Height);
 
             target.Tag = source.Tag;
-
-            // Within one block a move between two filled slots is a swap. Drops from outside, or
-            // into an empty slot, copy the item.
-            if (source.Parent == target.Parent && tid != "0000")
-            {
-                source.Image = Helper.resizeImage(tim, source.Image.Width, source.Image.Height);
-                source.Tag = tid;
-                source.Controls[0].Text = tcc;
-            }
 
             // The overlay text is copied only when it is longer than one character. Shorter text
             // is cleared on the target.
@@ -1497,6 +1489,16 @@ namespace LoLStudio2
             else
             {
                 target.Text = string.Empty;
+            }
+
+            // Within one block a move between two filled slots is a swap. Drops from outside, or
+            // into an empty slot, copy the item.
+            if (source.Parent == target.Parent && tid != "0000")
+            {
+                source.Image = Helper.resizeImage(tim, source.Image.Width, source.Image.Height);
+                source.Tag = tid;
+                source.Controls[0].Text = tcc;
+                source.Text = ttx;
             }
 
             calculate();
