@@ -161,16 +161,10 @@ namespace LoLStudio2
                 }
                 public void create(List<Item> itemlist)
                 {
-                    // The first call builds the button from the item data. Later calls only
-                    // refresh the tags, not the shown item.
-                    if (button == null)
-                    {
-                        Item item = Global.getItemByID(this.id, itemlist);
-                        button = Factory.createGridElement(item, this.count);
-                        return;
-                    }
-                    button.Tag = id;
-                    button.Controls[0].Tag = count.ToString();
+                    // Every call builds the button from the stored id and count, so a grid edit
+                    // that was not saved doesn't stay on a button that shows this element again.
+                    Item item = Global.getItemByID(this.id, itemlist);
+                    button = Factory.createGridElement(item, this.count);
                 }
             }
         }
