@@ -47,10 +47,9 @@ namespace LoLStudio2
         }
         public static string combine(string path1, string path2)
         {
-            // Slashes are trimmed from both ends of both parts before joining, so a leading root
-            // slash on path1 is removed too.
+            // Slashes are trimmed from the end of path1 and from both ends of path2 before
+            // joining, so a root slash or share prefix on path1 stays.
             path1 = path1.Trim().TrimEnd(new char[] { '\\', '/' });
-            path1 = path1.Trim().TrimStart(new char[] { '\\', '/' });
             path2 = path2.Trim().TrimEnd(new char[] { '\\', '/' });
             path2 = path2.Trim().TrimStart(new char[] { '\\', '/' });
             if (path1.ToLower().Contains("http://") || path1.ToLower().Contains("ftp://"))
@@ -61,14 +60,15 @@ namespace LoLStudio2
             }
             else
             {
-                // Only a drive path like "C:..." gets a backslash separator. Other paths are
-                // joined with no separator, and path1 shorter than two characters throws.
+                // A drive path like "C:..." gets a backslash separator, other paths the system's
+                // separator. path1 shorter than two characters throws.
                 if (path1.Substring(1, 1) == ":")
                 {
                     path1 = path1.Replace("/", "\\");
                     path2 = path2.Replace("/", "\\");
                     path1 += "\\";
                 }
+                else path1 += Path.DirectorySeparatorChar;
             }
             return path1 + path2;
         }
