@@ -26,6 +26,7 @@ namespace LoLStudio2.Tests
             lol = Path.Combine(root, "LoL");
             copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), data);
             Directory.CreateDirectory(lol);
+            Global.data = new Data();
             File.WriteAllText(SettingsFile, settings ?? "<Settings><pathData>" + data + "</pathData><pathLoL>" + lol
                 + "</pathLoL><remindPath>false</remindPath></Settings>");
         }
@@ -57,6 +58,23 @@ namespace LoLStudio2.Tests
             return (T)main.Controls.Find(name, true).Single();
         }
 
+        /// <summary>A component of MAIN that isn't among its controls, such as a menu.</summary>
+        public T field<T>(string name)
+        {
+            return (T)typeof(MAIN).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+        }
+
+        /// <summary>The button of a record in flpItem or flpChampion, by its id.</summary>
+        public Label button(string list, string id)
+        {
+            return get<FlowLayoutPanel>(list).Controls.Cast<Label>().Single(l => l.Tag.ToString() == id);
+        }
+
+        public string[] tags(string list)
+        {
+            return get<FlowLayoutPanel>(list).Controls.Cast<Control>().Select(c => c.Tag.ToString()).ToArray();
+        }
+
         public string log
         {
             get { return get<TextBox>("tLog").Text; }
@@ -78,6 +96,12 @@ namespace LoLStudio2.Tests
         public static void rightClick(Control control)
         {
             raise(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
+        }
+
+        /// <summary>Drops source on target, as the end of a drag does.</summary>
+        public static void drop(Label source, Label target)
+        {
+            raise(target, "OnDragDrop", new DragEventArgs(new DataObject(source), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
         }
 
         public void Dispose()

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,7 +16,7 @@ namespace LoLStudio2.Tests
                 MAIN main = app.start();
 
                 Assert.Equal("Welcome to LoLStudio!", app.get<Label>("lWelcome").Text);
-                Assert.Equal("LoLStudio2 v" + Application.ProductVersion, main.Text);
+                Assert.Equal("LoLStudio2 v" + typeof(MAIN).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion, main.Text);
                 Assert.Equal(new[] { "Welcome", "Champions", "Items", "Statistic", "Settings", "Log" },
                     new[] { "tabWelcome", "tabChampion", "tabItem", "tabStatistic", "tabSetting", "tabLog" }.Select(t => app.get<TabPage>(t).Text.Trim()));
                 Assert.Contains("Settings: League of Legends directory was not found", app.log);
