@@ -98,6 +98,15 @@ namespace LoLStudio2.Tests
             raise(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
         }
 
+        /// <summary>Opens the control's menu, as a right click does.</summary>
+        public static void menu(Control control)
+        {
+            const int WM_CONTEXTMENU = 0x7B;
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { System.Windows.Forms.Message.Create(control.Handle, WM_CONTEXTMENU, control.Handle, IntPtr.Zero) });
+            Application.DoEvents();
+        }
+
         /// <summary>Drops source on target, as the end of a drag does.</summary>
         public static void drop(Label source, Label target)
         {
