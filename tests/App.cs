@@ -15,14 +15,20 @@ namespace LoLStudio2.Tests
     /// </summary>
     class App : IDisposable
     {
+        private readonly string root;
         public readonly string data;
         public readonly string lol;
         public MAIN main;
 
-        public App(string settings = null)
+        /// <summary>
+        /// dataBesideExe puts the data in the default folder, Data beside the executable, which
+        /// Save Settings always saves; it is removed again at the end.
+        /// </summary>
+        public App(string settings = null, bool dataBesideExe = false)
         {
-            string root = Path.Combine(Path.GetTempPath(), "lolstudio2-" + Guid.NewGuid().ToString("N"));
-            data = Path.Combine(root, "Data");
+            root = Path.Combine(Path.GetTempPath(), "lolstudio2-" + Guid.NewGuid().ToString("N"));
+            data = dataBesideExe ? Path.Combine(Application.StartupPath, "Data") : Path.Combine(root, "Data");
+            if (dataBesideExe && Directory.Exists(data)) Directory.Delete(data, true);
             lol = Path.Combine(root, "LoL");
             copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), data);
             Directory.CreateDirectory(lol);
@@ -115,6 +121,8 @@ namespace LoLStudio2.Tests
 
         public void Dispose()
         {
+            Directory.Delete(root, true);
+            if (data.StartsWith(Application.StartupPath)) Directory.Delete(data, true);
             if (main == null) return;
             Messenger.unsubscribe(main, MsgType.log);
             Messenger.unsubscribe(main, MsgType.progress);
