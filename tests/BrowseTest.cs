@@ -30,6 +30,11 @@ namespace LoLStudio2.Tests
                 App.rightClick(app.get<CheckBox>("cbTank"));
                 App.click(app.get<CheckBox>("cbMelee"));
                 Assert.Equal(new[] { "2", "3", "1" }, app.tags("flpChampion"));
+
+                App.raise(app.button("flpChampion", "3"), "OnMouseEnter", System.EventArgs.Empty);
+                ToolTip tip = app.field<ToolTip>("tt");
+                Assert.Equal("Quill (the Silent Thorn)", tip.ToolTipTitle);
+                Assert.Equal("played: 0  liked: 0  won: 0", tip.GetToolTip(app.button("flpChampion", "3")));
             }
         }
 
@@ -49,6 +54,13 @@ namespace LoLStudio2.Tests
                 Assert.Equal(new[] { "1001" }, app.tags("flpItem"));
                 App.click(app.get<CheckBox>("cbDamage"));
                 App.rightClick(app.get<CheckBox>("cbAS"));
+
+                App.raise(app.button("flpItem", "3001"), "OnMouseEnter", System.EventArgs.Empty);
+                ToolTip tip = app.field<ToolTip>("tt");
+                Assert.Equal("Storm Blade (1200G)", tip.ToolTipTitle);
+                Assert.Equal("A heavy blade that crackles with power. It adds damage,\nattack speed, health and critical strike chance. ",
+                    tip.GetToolTip(app.button("flpItem", "3001")));
+
                 app.get<TextBox>("tItem").Text = "sandals";
                 Assert.Equal(new[] { "1002" }, app.tags("flpItem"));
             }
