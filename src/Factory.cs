@@ -46,7 +46,6 @@ namespace LoLStudio2
         public static FlowLayoutPanel createGridBlock(string type)
         {
             FlowLayoutPanel panel = new FlowLayoutPanel();
-            panel.Name = type;
             panel.AutoSize = true;
             panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             panel.MinimumSize = new Size(gridWidth, 0);
@@ -76,9 +75,8 @@ namespace LoLStudio2
         /// </summary>
         public static Label createGridElement(Item item, int count)
         {
-            Label element = new Label();
+            Label element = createLabel(2, 0);
             element.Size = new Size(elementSize, elementSize);
-            element.Margin = new Padding(2);
             element.TextAlign = ContentAlignment.MiddleCenter;
             element.Font = new Font(element.Font.FontFamily, 6.5f);
             if (item == null)
