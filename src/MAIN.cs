@@ -580,9 +580,12 @@ namespace LoLStudio2
 
             // Setting these values fires their ValueChanged handlers, which save the custom data
             // of Global.data.champion. That is why the champion is assigned before these lines.
+            // liked and won are read first, because setting played may clamp the previous
+            // champion's liked and won into this champion before its own are set back.
+            int liked = b.custom.liked, won = b.custom.won;
             nudPlayed.Value = b.custom.played;
-            nudLiked.Value = b.custom.liked;
-            nudWon.Value = b.custom.won;
+            nudLiked.Value = liked;
+            nudWon.Value = won;
 
             // The tag check boxes must be synced with the "nosave" guard in place, or checking
             // them here would write the tags back to disk.

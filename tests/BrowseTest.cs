@@ -87,6 +87,7 @@ namespace LoLStudio2.Tests
         {
             using (App app = new App())
             {
+                File.WriteAllText(Path.Combine(app.data, "champions", "Quill", "custom.xml"), "<Custom><played>3</played><liked>1</liked></Custom>");
                 app.load();
                 App.click(app.button("flpChampion", "1"));
                 Assert.Equal("Brakka", app.get<Label>("lChampionName").Text);
@@ -102,6 +103,14 @@ namespace LoLStudio2.Tests
                 Custom custom = Helper.deserialize<Custom>(Path.Combine(app.data, "champions", "Brakka", "custom.xml"));
                 Assert.Equal(new[] { 2, 2, 2 }, new[] { custom.played, custom.liked, custom.won });
                 Assert.Equal(new[] { "owned" }, custom.tags);
+
+                // Showing a champion played fewer times than Brakka was liked keeps its own counts.
+                app.get<NumericUpDown>("nudPlayed").Value = 5;
+                app.get<NumericUpDown>("nudLiked").Value = 5;
+                App.click(app.button("flpChampion", "3"));
+                Custom quill = Helper.deserialize<Custom>(Path.Combine(app.data, "champions", "Quill", "custom.xml"));
+                Assert.Equal(new[] { 3, 1, 0 }, new[] { quill.played, quill.liked, quill.won });
+                App.click(app.button("flpChampion", "1"));
 
                 App.click(app.get<CheckBox>("cbOwned"));
                 Assert.Equal(new[] { "1" }, app.tags("flpChampion"));
