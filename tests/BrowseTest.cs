@@ -88,7 +88,10 @@ namespace LoLStudio2.Tests
             using (App app = new App())
             {
                 File.WriteAllText(Path.Combine(app.data, "champions", "Quill", "custom.xml"), "<Custom><played>3</played><liked>1</liked></Custom>");
+                // Liked before ever played.
+                File.WriteAllText(Path.Combine(app.data, "champions", "LyraVell", "custom.xml"), "<Custom><liked>1</liked></Custom>");
                 app.load();
+                Assert.Equal(3, Global.getChampionByID(2).custom.love);
                 App.click(app.button("flpChampion", "1"));
                 Assert.Equal("Brakka", app.get<Label>("lChampionName").Text);
                 Assert.Equal("fighter,melee,tank", app.get<Label>("lChampionTags").Text);
