@@ -407,11 +407,11 @@ namespace LoLStudio2
         {
             //delete
             string folder = Path.Combine(Global.settings.pathLoL, @"Config\Champions\" + champion.name + @"\Recommended");
-            // Creates the folder so that listing it cannot fail when the champion has never had a
-            // recommended folder.
-            Directory.CreateDirectory(folder);
             try
             {
+                // Creates the folder so that listing it cannot fail when the champion has never had
+                // a recommended folder.
+                Directory.CreateDirectory(folder);
                 foreach (string file in Directory.GetFiles(folder, "*.json"))
                 {
                     File.Delete(file);
