@@ -55,7 +55,10 @@ namespace LoLStudio2
             string path = Path.GetDirectoryName(Application.ExecutablePath);
             path = Path.Combine(path, "settings.xml");
             Global.settings = settings;
-            Helper.serialize<Settings>(settings, path);
+            if (!Helper.serialize<Settings>(settings, path))
+            {
+                Messenger.send(MsgType.log, "Settings: settings.xml could not be written: " + Helper.error);
+            }
         }
 
         public static Champion getChampionByID(int id, List<Champion> champions = null)
