@@ -24,16 +24,17 @@ namespace LoLStudio2
         }
         public static void send(Msg message)
         {
-            try
+            // As in Messenger.send, a copy of the list is walked and a throwing receiver is traced.
+            foreach (Tuple<Type, receiver> target in targets.ToArray())
             {
-                foreach (Tuple<Type, receiver> target in targets)
+                try
                 {
                     // Matching is on the exact type, so a message of a subclass does not reach a
                     // receiver registered for its base class.
                     if (target.Item1 == message.GetType()) target.Item2.MsgReceive(message);
                 }
+                catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); }
             }
-            catch (Exception) { }
         }
         public interface receiver
         {

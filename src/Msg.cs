@@ -4,21 +4,22 @@ using System.Collections.Generic;
 namespace LoLStudio2
 {
     /// <summary>
-    /// Sends a message to every receiver subscribed to its type. Exceptions from receivers are
-    /// swallowed, and a throwing receiver stops delivery to the receivers after it.
+    /// Sends a message to every receiver subscribed to its type. An exception from a receiver is
+    /// traced and doesn't stop delivery to the receivers after it.
     /// </summary>
     public static class Messenger
     {
         public static void send(Message message)
         {
-            try
+            // A copy of the list is walked, so a receiver may subscribe or unsubscribe meanwhile.
+            foreach (Tuple<MsgType, MsgReceiver> target in targets.ToArray())
             {
-                foreach (Tuple<MsgType, MsgReceiver> target in targets)
+                try
                 {
                     if (message.type == target.Item1) target.Item2.msgReceive(message);
                 }
+                catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); }
             }
-            catch (Exception) { }
         }
         public static void send(MsgType type)
         {

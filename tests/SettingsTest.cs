@@ -71,24 +71,47 @@ namespace LoLStudio2.Tests
             }
         }
 
+        /// <summary>A log receiver that unsubscribes itself on its first message, or throws.</summary>
+        class Receiver : MsgReceiver
+        {
+            public bool throws;
+
+            public void msgReceive(Message message)
+            {
+                if (throws) throw new InvalidOperationException("receiver failed");
+                Messenger.unsubscribe(this, MsgType.log);
+            }
+        }
+
         [Fact]
         public void LogIsNewestFirstCappedAndVerboseAddsDebugLines()
         {
-            using (App app = new App())
+            // Both are ahead of MAIN, which still gets every message.
+            Receiver leaving = new Receiver(), failing = new Receiver { throws = true };
+            Messenger.subscribe(leaving, MsgType.log);
+            Messenger.subscribe(failing, MsgType.log);
+            try
             {
-                app.load();
-                Assert.True(app.log.IndexOf("champions loaded") < app.log.IndexOf("items loaded"));
-                Assert.DoesNotContain("DEBUG", app.log);
+                using (App app = new App())
+                {
+                    app.load();
+                    Assert.True(app.log.IndexOf("champions loaded") < app.log.IndexOf("items loaded"));
+                    Assert.DoesNotContain("DEBUG", app.log);
 
-                for (int i = 0; i < 1005; i++) app.main.add2Log("line " + i);
-                string[] lines = app.log.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-                Assert.True(lines.Length <= 1000);
-                Assert.EndsWith("line 1004", lines[0]);
+                    for (int i = 0; i < 1005; i++) app.main.add2Log("line " + i);
+                    string[] lines = app.log.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                    Assert.True(lines.Length <= 1000);
+                    Assert.EndsWith("line 1004", lines[0]);
 
-                app.get<CheckBox>("cbVerbose").Checked = true;
-                App.click(app.get<Button>("button1"));
-                app.get<Button>("bStart").PerformClick();
-                Assert.Contains("DEBUG loading started", app.log);
+                    app.get<CheckBox>("cbVerbose").Checked = true;
+                    App.click(app.get<Button>("button1"));
+                    app.get<Button>("bStart").PerformClick();
+                    Assert.Contains("DEBUG loading started", app.log);
+                }
+            }
+            finally
+            {
+                Messenger.unsubscribe(failing, MsgType.log);
             }
         }
 
