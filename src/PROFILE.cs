@@ -142,7 +142,9 @@ namespace LoLStudio2
             tlpRating.Controls.Add(Factory.createStatBar(10, champion.ratingDefense, 0, 0));
 
             //Level calculator
-            cbLevel.SelectedIndex = 0; // fires off createLevelTable
+            // A change of index fires off createLevelTable; at index 0 already, it is called here.
+            if (cbLevel.SelectedIndex == 0) createLevelTable(champion);
+            else cbLevel.SelectedIndex = 0;
         }
 
         private void PROFILE_Closing(object sender, FormClosingEventArgs e)

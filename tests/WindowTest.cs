@@ -57,6 +57,13 @@ namespace LoLStudio2.Tests
                     "", "QUOTE", "The mountain does not move, and neither do I.   - Brakka", "" }, cells(profile, "flpTips"));
                 Assert.Equal(new[] { 3, 6, 2, 8 }, profile.Controls.Find("tlpRating", true)[0].Controls.OfType<ProgressBar>().Select(b => b.Value));
 
+                // Another champion at the same level 18 gets its own table.
+                App.click(app.button("flpChampion", "2"));
+                app.get<Button>("bProfile").PerformClick();
+                Assert.Equal(new[] { "480", "80", "1920" }, row(cells(profile, "tlpLevel"), "Health"));
+                App.click(app.button("flpChampion", "1"));
+                app.get<Button>("bProfile").PerformClick();
+
                 ((ComboBox)profile.Controls.Find("cbLevel", true)[0]).SelectedItem = "1";
                 Assert.Equal(new[] { "580", "90", "670" }, row(cells(profile, "tlpLevel"), "Health"));
             }
