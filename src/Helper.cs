@@ -31,11 +31,10 @@ namespace LoLStudio2
         }
         public static Image createImage(string path)
         {
-            // The image is loaded from an open stream and the stream is then closed; createImage
-            // passes any exception on, and the loaders catch it.
-            FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-            Image image = Image.FromStream(fs);
-            fs.Close();
+            // The file is read whole into a memory stream, which the image keeps for its lifetime;
+            // createImage passes any exception on, and the loaders catch it.
+            MemoryStream ms = new MemoryStream(File.ReadAllBytes(path));
+            Image image = Image.FromStream(ms);
             return image;
         }
         public static string normalize(string text, bool lowercase = false, bool inivalue = false)
