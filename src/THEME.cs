@@ -272,9 +272,8 @@ namespace LoLStudio2
 			theme.flowText = Color.White;
 			theme.tableText = Color.White;
 			theme.labelText = Color.White;
-			// Button text stays black while the other dark-theme text is white, because button
-			// backgrounds are Transparent over the dark form.
-			theme.buttonText = Color.Black;
+			// Button backgrounds are Transparent over the dark form, so their text is white too.
+			theme.buttonText = Color.White;
 			theme.checkText = Color.White;
 			theme.textText = Color.White;
 			theme.comboText = Color.White;

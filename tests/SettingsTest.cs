@@ -59,6 +59,7 @@ namespace LoLStudio2.Tests
                 Assert.Equal(Color.Black, main.BackColor);
                 Assert.Equal(Color.FromArgb(50, 50, 50), app.get<TabPage>("tabLog").BackColor);
                 Assert.Equal(Color.White, app.get<TextBox>("tLog").ForeColor);
+                Assert.Equal(new[] { Color.Transparent, Color.White }, new[] { app.get<Button>("bStart").BackColor, app.get<Button>("bStart").ForeColor });
                 Assert.Equal(2, Helper.deserialize<Settings>(App.SettingsFile).theme);
 
                 // A type that isn't listed gets the "other" colours.
