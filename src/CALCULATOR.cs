@@ -181,8 +181,8 @@ namespace LoLStudio2
             decimal flat;
             decimal percent;
 
-            // First line for numbers
-            tlpCalc.Controls.Clear();
+            // First line for numbers; disposing a label also takes it out of the table
+            while (tlpCalc.Controls.Count > 0) tlpCalc.Controls[0].Dispose();
             tlpCalc.Controls.Add(Factory.createTableLabel("Name", true, 110, 2));
             tlpCalc.Controls.Add(Factory.createTableLabel("Champ", true, 50, 2));
             tlpCalc.Controls.Add(Factory.createTableLabel("Items", true, 50, 2));

@@ -27,7 +27,9 @@ namespace LoLStudio2.Tests
                 App.drop(app.button("flpItem", "1002"), SetTest.slots(app)[1]);
                 app.get<Button>("bCalculator").PerformClick();
                 CALCULATOR calculator = CALCULATOR.calculator;
+                Control old = calculator.Controls.Find("tlpCalc", true)[0].Controls[0];
                 ((ComboBox)calculator.Controls.Find("cbLevel", true)[0]).SelectedItem = "2";
+                Assert.True(old.IsDisposed);
 
                 string[] table = cells(calculator, "tlpCalc");
                 Assert.Equal(new[] { "0", "1550", "1550" }, row(table, "Gold Cost"));
