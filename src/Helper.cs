@@ -27,6 +27,7 @@ namespace LoLStudio2
             graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
             Rectangle r = new Rectangle(0, 0, width, height);
             graphics.DrawImage(sourceImage, r);
+            graphics.Dispose();
             return resultImage;
         }
         public static Image createImage(string path)
@@ -119,18 +120,24 @@ namespace LoLStudio2
             Directory.CreateDirectory(Path.GetDirectoryName(source));
             var serializer = new XmlSerializer(typeof(T));
             reader = new StreamReader(source);
-            var result = (T)serializer.Deserialize(reader);
-            reader.Close();
-            return result;
+            try
+            {
+                return (T)serializer.Deserialize(reader);
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
         /// <summary>
         /// Returns false on failure without setting error. The target folder must already exist.
         /// </summary>
         public static bool serializeJSON<T>(T source, string targetfile)
         {
+            StreamWriter writer = null;
             try
             {
-                StreamWriter writer = new StreamWriter(targetfile);
+                writer = new StreamWriter(targetfile);
                 string output = JsonConvert.SerializeObject(source);
                 writer.Write(output);
                 writer.Close();
@@ -138,6 +145,7 @@ namespace LoLStudio2
             }
             catch (Exception)
             {
+                if (writer != null) writer.Close();
                 return false;
             }
         }
