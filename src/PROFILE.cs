@@ -73,7 +73,7 @@ namespace LoLStudio2
             lTags.Text = champion.tags;
 
             //Spells
-            tlpSpells.Controls.Clear();
+            while (tlpSpells.Controls.Count > 0) tlpSpells.Controls[0].Dispose();
             // Each ability adds three controls that fill one row of the three-column table: icon,
             // name, details. The table adds rows past its designed 13 as needed.
             for (int i = 0; i < champion.abilities.Count; i++)
@@ -86,7 +86,7 @@ namespace LoLStudio2
             }
 
             //Tips boxes
-            flpTips.Controls.Clear();
+            while (flpTips.Controls.Count > 0) flpTips.Controls[0].Dispose();
 
             // Blank bold label used as a spacer before each heading.
             flpTips.Controls.Add(Factory.createTableLabel("", true, 858, 5, 0));
@@ -130,7 +130,7 @@ namespace LoLStudio2
             flpTips.Controls.Add(Factory.createTableLabel("", true, 858, 10, 0));
 
             //Creates the stat table
-            tlpRating.Controls.Clear();
+            while (tlpRating.Controls.Count > 0) tlpRating.Controls[0].Dispose();
             // Each label and bar pair fills one row of the two-column rating table.
             tlpRating.Controls.Add(Factory.createTableLabel("Difficulty", false, 66, 2, 0));
             tlpRating.Controls.Add(Factory.createStatBar(10, champion.ratingDifficulty, 0, 0));
@@ -159,7 +159,7 @@ namespace LoLStudio2
             // The combo is a DropDownList of "18" down to "1", so Text always parses and index 0
             // is level 18.
             decimal level = decimal.Parse(cbLevel.Text);
-            tlpLevel.Controls.Clear();
+            while (tlpLevel.Controls.Count > 0) tlpLevel.Controls[0].Dispose();
 
             //Headers
             tlpLevel.Controls.Add(Factory.createTableLabel("Name", true, 106, 2, 0));
