@@ -512,18 +512,18 @@ namespace LoLStudio2
 		
 		/// <summary>
 		/// success and fun are percentages of played, rounded by Convert.ToInt32 (banker's
-		/// rounding). For example, won 3 of played 8 gives 37.5, which rounds to 38. A zero won,
-		/// liked or played leaves the old value in place rather than resetting it to 0.
+		/// rounding). For example, won 3 of played 8 gives 37.5, which rounds to 38. A zero played
+		/// leaves the old value in place rather than dividing by it.
 		/// </summary>
 		public void calculate()
 		{
-			if (won != 0 && played != 0)
+			if (played != 0)
 			{
 				decimal decimalSuccess = (decimal)won / (decimal)played * 100;
 				success = Convert.ToInt32(decimalSuccess);
 			}
 			
-			if (liked != 0 && played != 0)
+			if (played != 0)
 			{
 				decimal decimalFun = (decimal)liked / (decimal)played * 100;
 				fun = Convert.ToInt32(decimalFun);

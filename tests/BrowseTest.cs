@@ -106,6 +106,8 @@ namespace LoLStudio2.Tests
                 Custom custom = Helper.deserialize<Custom>(Path.Combine(app.data, "champions", "Brakka", "custom.xml"));
                 Assert.Equal(new[] { 2, 2, 2 }, new[] { custom.played, custom.liked, custom.won });
                 Assert.Equal(new[] { "owned" }, custom.tags);
+                app.get<NumericUpDown>("nudWon").Value = 0;
+                Assert.Equal(new[] { 0, 100 }, new[] { Global.data.champion.custom.success, Global.data.champion.custom.fun });
 
                 // Showing a champion played fewer times than Brakka was liked keeps its own counts.
                 app.get<NumericUpDown>("nudPlayed").Value = 5;
