@@ -521,10 +521,6 @@ namespace LoLStudio2
 			{
 				decimal decimalSuccess = (decimal)won / (decimal)played * 100;
 				success = Convert.ToInt32(decimalSuccess);
-			}
-			
-			if (played != 0)
-			{
 				decimal decimalFun = (decimal)liked / (decimal)played * 100;
 				fun = Convert.ToInt32(decimalFun);
 			}
