@@ -112,8 +112,8 @@ namespace LoLStudio2
         private ToolStripMenuItem copyToCrystalScarToolStripMenuItem;
         private ToolStripMenuItem copyToTwistedTreelineToolStripMenuItem;
         private ToolStripMenuItem copyToCustom1ToolStripMenuItem;
-        private ToolStripMenuItem copyToCustom1ToolStripMenuItem1;
-        private ToolStripMenuItem copyToCustom1ToolStripMenuItem2;
+        private ToolStripMenuItem copyToCustom2ToolStripMenuItem;
+        private ToolStripMenuItem copyToCustom3ToolStripMenuItem;
         private System.Windows.Forms.CheckBox cbDeploy;
         private Label hChampion;
         private System.Windows.Forms.Label label18;
@@ -279,8 +279,8 @@ namespace LoLStudio2
             this.copyToCrystalScarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToTwistedTreelineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToCustom1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.copyToCustom1ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.copyToCustom1ToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyToCustom2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyToCustom3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hSet = new System.Windows.Forms.Label();
             this.cmsChampion = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.colorDialog = new System.Windows.Forms.ColorDialog();
@@ -978,7 +978,7 @@ namespace LoLStudio2
             this.cbCrit.TabIndex = 30;
             this.cbCrit.Text = "Critical Strike";
             this.cbCrit.UseVisualStyleBackColor = false;
-            this.cbCrit.CheckStateChanged += new System.EventHandler(this.cCrit_CheckedChanged);
+            this.cbCrit.CheckStateChanged += new System.EventHandler(this.cbCrit_CheckedChanged);
             this.cbCrit.MouseUp += new System.Windows.Forms.MouseEventHandler(this.checkbox_filter_rmb);
             // 
             // cbLifeSteal
@@ -1868,8 +1868,8 @@ namespace LoLStudio2
             this.copyToCrystalScarToolStripMenuItem,
             this.copyToTwistedTreelineToolStripMenuItem,
             this.copyToCustom1ToolStripMenuItem,
-            this.copyToCustom1ToolStripMenuItem1,
-            this.copyToCustom1ToolStripMenuItem2});
+            this.copyToCustom2ToolStripMenuItem,
+            this.copyToCustom3ToolStripMenuItem});
             this.cmsCopy.Name = "cmsCopy";
             this.cmsCopy.Size = new System.Drawing.Size(208, 180);
             // 
@@ -1915,19 +1915,19 @@ namespace LoLStudio2
             this.copyToCustom1ToolStripMenuItem.Text = "Copy to Custom 1";
             this.copyToCustom1ToolStripMenuItem.Click += new System.EventHandler(this.copyToCustom1ToolStripMenuItem_Click);
             // 
-            // copyToCustom1ToolStripMenuItem1
+            // copyToCustom2ToolStripMenuItem
             // 
-            this.copyToCustom1ToolStripMenuItem1.Name = "copyToCustom1ToolStripMenuItem1";
-            this.copyToCustom1ToolStripMenuItem1.Size = new System.Drawing.Size(207, 22);
-            this.copyToCustom1ToolStripMenuItem1.Text = "Copy to Custom 2";
-            this.copyToCustom1ToolStripMenuItem1.Click += new System.EventHandler(this.copyToCustom1ToolStripMenuItem1_Click);
+            this.copyToCustom2ToolStripMenuItem.Name = "copyToCustom2ToolStripMenuItem";
+            this.copyToCustom2ToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
+            this.copyToCustom2ToolStripMenuItem.Text = "Copy to Custom 2";
+            this.copyToCustom2ToolStripMenuItem.Click += new System.EventHandler(this.copyToCustom2ToolStripMenuItem_Click);
             // 
-            // copyToCustom1ToolStripMenuItem2
+            // copyToCustom3ToolStripMenuItem
             // 
-            this.copyToCustom1ToolStripMenuItem2.Name = "copyToCustom1ToolStripMenuItem2";
-            this.copyToCustom1ToolStripMenuItem2.Size = new System.Drawing.Size(207, 22);
-            this.copyToCustom1ToolStripMenuItem2.Text = "Copy to Custom 3";
-            this.copyToCustom1ToolStripMenuItem2.Click += new System.EventHandler(this.copyToCustom1ToolStripMenuItem2_Click);
+            this.copyToCustom3ToolStripMenuItem.Name = "copyToCustom3ToolStripMenuItem";
+            this.copyToCustom3ToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
+            this.copyToCustom3ToolStripMenuItem.Text = "Copy to Custom 3";
+            this.copyToCustom3ToolStripMenuItem.Click += new System.EventHandler(this.copyToCustom3ToolStripMenuItem_Click);
             // 
             // hSet
             // 

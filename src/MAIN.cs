@@ -1542,7 +1542,7 @@ namespace LoLStudio2
 
         //-------------------------------------------------------------------//
 
-        private void cCrit_CheckedChanged(object sender, EventArgs e)
+        private void cbCrit_CheckedChanged(object sender, EventArgs e)
         {
             filterAdd((CheckBox)sender, false, "critical_strike");
         }
@@ -1885,7 +1885,7 @@ namespace LoLStudio2
 
         //-------------------------------------------------------------------//
 
-        private void copyToCustom1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void copyToCustom2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cmsChampion.Tag = 6;
             cmsChampion.Show(cmsCopy, 0, 0);
@@ -1893,7 +1893,7 @@ namespace LoLStudio2
 
         //-------------------------------------------------------------------//
 
-        private void copyToCustom1ToolStripMenuItem2_Click(object sender, EventArgs e)
+        private void copyToCustom3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cmsChampion.Tag = 7;
             cmsChampion.Show(cmsCopy, 0, 0);
