@@ -172,18 +172,18 @@ namespace LoLStudio2
                 // value becomes the full length of every bar.
                 ls.Sort(delegate(Champion d1, Champion d2) { return -d1.custom.played.CompareTo(d2.custom.played); });
 
-                // The scale value m is the top value of this statistic, for example played = 40. A
-                // champion with 10 games then gets a bar a quarter as long.
-                int m = ls[0].custom.played;
-                foreach (Champion di in ls)
+                // The scale value max is the top value of this statistic, for example played = 40.
+                // A champion with 10 games then gets a bar a quarter as long.
+                int max = ls[0].custom.played;
+                foreach (Champion champion in ls)
                 {
                     // Only champions that have been played at least once get a row. This filter
                     // uses played in every branch, whatever statistic is shown.
-                    if (di.custom.played > 0)
+                    if (champion.custom.played > 0)
                     {
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.displayName, 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.custom.played.ToString(), 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatBar(m, di.custom.played, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.displayName, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.played.ToString(), 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.played, 2, 0));
 
                         // Each row added to the table gets a fixed row height of 20, so the rows
                         // have the same height.
@@ -197,14 +197,14 @@ namespace LoLStudio2
             {
                 ls.Sort(delegate(Champion d1, Champion d2) { return -d1.custom.liked.CompareTo(d2.custom.liked); });
 
-                int m = ls[0].custom.liked;
-                foreach (Champion di in ls)
+                int max = ls[0].custom.liked;
+                foreach (Champion champion in ls)
                 {
-                    if (di.custom.played > 0)
+                    if (champion.custom.played > 0)
                     {
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.displayName, 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.custom.liked.ToString(), 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatBar(m, di.custom.liked, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.displayName, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.liked.ToString(), 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.liked, 2, 0));
 
                         RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
                         tlpStatistic.RowStyles.Add(r);
@@ -216,14 +216,14 @@ namespace LoLStudio2
             {
                 ls.Sort(delegate(Champion d1, Champion d2) { return -d1.custom.won.CompareTo(d2.custom.won); });
 
-                int m = ls[0].custom.won;
-                foreach (Champion di in ls)
+                int max = ls[0].custom.won;
+                foreach (Champion champion in ls)
                 {
-                    if (di.custom.played > 0)
+                    if (champion.custom.played > 0)
                     {
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.displayName, 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.custom.won.ToString(), 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatBar(m, di.custom.won, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.displayName, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.won.ToString(), 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.won, 2, 0));
 
                         RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
                         tlpStatistic.RowStyles.Add(r);
@@ -235,16 +235,16 @@ namespace LoLStudio2
             {
                 ls.Sort(delegate(Champion d1, Champion d2) { return -d1.custom.success.CompareTo(d2.custom.success); });
 
-                int m = ls[0].custom.success;
-                foreach (Champion di in ls)
+                int max = ls[0].custom.success;
+                foreach (Champion champion in ls)
                 {
-                    if (di.custom.played > 0)
+                    if (champion.custom.played > 0)
                     {
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.displayName, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.displayName, 2, 0));
                         // success and fun are shown with a percent sign. The other statistics are
                         // plain counts.
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.custom.success.ToString() + "%", 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatBar(m, di.custom.success, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.success.ToString() + "%", 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.success, 2, 0));
 
                         RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
                         tlpStatistic.RowStyles.Add(r);
@@ -256,14 +256,14 @@ namespace LoLStudio2
             {
                 ls.Sort(delegate(Champion d1, Champion d2) { return -d1.custom.fun.CompareTo(d2.custom.fun); });
 
-                int m = ls[0].custom.fun;
-                foreach (Champion di in ls)
+                int max = ls[0].custom.fun;
+                foreach (Champion champion in ls)
                 {
-                    if (di.custom.played > 0)
+                    if (champion.custom.played > 0)
                     {
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.displayName, 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.custom.fun.ToString() + "%", 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatBar(m, di.custom.fun, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.displayName, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.fun.ToString() + "%", 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.fun, 2, 0));
 
                         RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
                         tlpStatistic.RowStyles.Add(r);
@@ -275,14 +275,14 @@ namespace LoLStudio2
             {
                 ls.Sort(delegate(Champion d1, Champion d2) { return -d1.custom.love.CompareTo(d2.custom.love); });
 
-                int m = ls[0].custom.love;
-                foreach (Champion di in ls)
+                int max = ls[0].custom.love;
+                foreach (Champion champion in ls)
                 {
-                    if (di.custom.played > 0)
+                    if (champion.custom.played > 0)
                     {
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.displayName, 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatLabel(di.custom.love.ToString(), 2, 0));
-                        tlpStatistic.Controls.Add(Factory.createStatBar(m, di.custom.love, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.displayName, 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.love.ToString(), 2, 0));
+                        tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.love, 2, 0));
 
                         RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
                         tlpStatistic.RowStyles.Add(r);
@@ -501,19 +501,19 @@ namespace LoLStudio2
 
         private void saveSettings()
         {
-            Settings set = new Settings();
+            Settings settings = new Settings();
 
-            set.pathLoL = tPathLoL.Text;
-            set.championSize = cbChampionSize.SelectedIndex;
-            set.itemSize = cbItemSize.SelectedIndex;
-            set.theme = cbTheme.SelectedIndex;
-            set.loadStartup = cbAutoStartup.Checked;
-            set.loadOption = cbAutoOptions.Checked;
-            set.verbose = cbVerbose.Checked;
+            settings.pathLoL = tPathLoL.Text;
+            settings.championSize = cbChampionSize.SelectedIndex;
+            settings.itemSize = cbItemSize.SelectedIndex;
+            settings.theme = cbTheme.SelectedIndex;
+            settings.loadStartup = cbAutoStartup.Checked;
+            settings.loadOption = cbAutoOptions.Checked;
+            settings.verbose = cbVerbose.Checked;
             // remindPath is always saved as false from this form.
-            set.remindPath = false;
+            settings.remindPath = false;
 
-            Global.saveSettings(set);
+            Global.saveSettings(settings);
             loadSettings();
 
             // With auto-reload on, saving the settings returns to the Welcome tab and reloads all
@@ -567,32 +567,32 @@ namespace LoLStudio2
 
         public void displayChampion(string id)
         {
-            Champion b = Global.getChampionByID(id, null);
-            Global.data.champion = b;
+            Champion champion = Global.getChampionByID(id, null);
+            Global.data.champion = champion;
 
             // The icon is scaled to the size of the label every time a champion is shown.
-            lChampionIcon.Image = Helper.resizeImage(b.iconImage, lChampionIcon.Width, lChampionIcon.Height);
+            lChampionIcon.Image = Helper.resizeImage(champion.iconImage, lChampionIcon.Width, lChampionIcon.Height);
 
-            lChampionName.Text = b.displayName;
-            lChampionTitle.Text = b.title;
+            lChampionName.Text = champion.displayName;
+            lChampionTitle.Text = champion.title;
             lChampionTags.Text = "";
-            lChampionTags.Text = b.tags;
+            lChampionTags.Text = champion.tags;
 
             // Setting these values fires their ValueChanged handlers, which save the custom data
             // of Global.data.champion. That is why the champion is assigned before these lines.
             // liked and won are read first, because setting played may clamp the previous
             // champion's liked and won into this champion before its own are set back.
-            int liked = b.custom.liked, won = b.custom.won;
-            nudPlayed.Value = b.custom.played;
+            int liked = champion.custom.liked, won = champion.custom.won;
+            nudPlayed.Value = champion.custom.played;
             nudLiked.Value = liked;
             nudWon.Value = won;
 
             // The tag check boxes must be synced with the "nosave" guard in place, or checking
             // them here would write the tags back to disk.
-            syncCustomTags(b);
+            syncCustomTags(champion);
 
             //set info
-            displayRec(b);
+            displayRec(champion);
 
             pChampion.Visible = true;
             hSet.Visible = true;
@@ -833,16 +833,16 @@ namespace LoLStudio2
             // list.
             List<Champion> rs = new List<Champion>();
             rs.AddRange(Global.data.championsgui);
-            foreach (Champion item in Global.data.championsgui)
+            foreach (Champion champion in Global.data.championsgui)
             {
                 //remove champs which do not match at all filters
                 foreach (string tag in Global.data.championtags)
                 {
                     // Required tags are matched as substrings of the comma-joined tag string, not
                     // as whole tag entries.
-                    if (!item.tags.Contains(tag))
+                    if (!champion.tags.Contains(tag))
                     {
-                        rs.Remove(item);
+                        rs.Remove(champion);
                         // After a removal the rest of the tag loop is skipped. Another Remove
                         // would be a no-op anyway.
                         break;
@@ -852,9 +852,9 @@ namespace LoLStudio2
                 //remove champs which do match at all removal filters
                 foreach (string remtag in Global.data.championtagsrem)
                 {
-                    if (item.tags.Contains(remtag))
+                    if (champion.tags.Contains(remtag))
                     {
-                        rs.Remove(item);
+                        rs.Remove(champion);
                         break;
                     }
                 }
@@ -1126,38 +1126,38 @@ namespace LoLStudio2
                 rec.save(flpGrid);
             }
 
-            string savec = "";
-            string deploycc = "";
+            string result = "";
+            string deployResult = "";
 
             if (Loader.saveSet(Global.data.champion))
             {
-                savec = "Save: successfull\n";
+                result = "Save: successfull\n";
             }
             else
             {
-                savec = "Save: failed\n";
+                result = "Save: failed\n";
             }
 
             // Syncing to the game folder runs on every save. Its result is shown only when Deploy
             // is checked.
             if (Loader.syncSet(Global.data.champion))
             {
-                deploycc = "Deploy: successfull";
+                deployResult = "Deploy: successfull";
             }
             else
             {
-                deploycc = "Deploy: failed";
+                deployResult = "Deploy: failed";
             }
 
             if (cbDeploy.Checked)
             {
-                savec += deploycc;
+                result += deployResult;
             }
 
             tt.ToolTipTitle = "Result";
             // The result is shown as a tooltip on the Save button. The MouseLeave handler killTT
             // removes it.
-            tt.SetToolTip(bSaveSet, savec);
+            tt.SetToolTip(bSaveSet, result);
         }
 
         //-------------------------------------------------------------------//
@@ -1473,10 +1473,10 @@ namespace LoLStudio2
 
             // The target's old state is saved before it is overwritten. Moves inside the same
             // block use it to swap.
-            Image tim = target.Image;
-            String tid = target.Tag.ToString();
-            String tcc = target.Controls[0].Text;
-            String ttx = target.Text;
+            Image targetImage = target.Image;
+            String targetId = target.Tag.ToString();
+            String targetCount = target.Controls[0].Text;
+            String targetText = target.Text;
 
             target.Image = Helper.resizeImage(source.Image, target.Image.Width, target.Image.Height);
 
@@ -1496,12 +1496,12 @@ namespace LoLStudio2
 
             // Within one block a move between two filled slots is a swap. Drops from outside, or
             // into an empty slot, copy the item.
-            if (source.Parent == target.Parent && tid != "0000")
+            if (source.Parent == target.Parent && targetId != "0000")
             {
-                source.Image = Helper.resizeImage(tim, source.Image.Width, source.Image.Height);
-                source.Tag = tid;
-                source.Controls[0].Text = tcc;
-                source.Text = ttx;
+                source.Image = Helper.resizeImage(targetImage, source.Image.Width, source.Image.Height);
+                source.Tag = targetId;
+                source.Controls[0].Text = targetCount;
+                source.Text = targetText;
             }
 
             calculate();
@@ -1760,10 +1760,10 @@ namespace LoLStudio2
         private void copySet(object sender, EventArgs e)
         {
             ToolStripMenuItem mi = (ToolStripMenuItem)sender;
-            string champion = mi.Tag.ToString();
+            string id = mi.Tag.ToString();
             int tag;
 
-            Champion ch = Global.getChampionByID(champion, null);
+            Champion ch = Global.getChampionByID(id, null);
 
             if (ch == null)
             {
@@ -1786,50 +1786,50 @@ namespace LoLStudio2
                     ch.set.mode = 1;
                     // The target champion is shown afterwards, so the copied set appears in the
                     // grid.
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 1:
                     ch.set.aram.save(flpGrid);
                     ch.set.mode = 2;
                     // The map index is the menu tag minus one, because tag 0 is the all-maps set.
                     ch.set.set = 0;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 2:
                     ch.set.classic.save(flpGrid);
                     ch.set.mode = 2;
                     ch.set.set = 1;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 3:
                     ch.set.dominion.save(flpGrid);
                     ch.set.mode = 2;
                     ch.set.set = 2;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 4:
                     ch.set.twisted.save(flpGrid);
                     ch.set.mode = 2;
                     ch.set.set = 3;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 5:
                     ch.set.custom1.save(flpGrid);
                     ch.set.mode = 2;
                     ch.set.set = 4;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 6:
                     ch.set.custom2.save(flpGrid);
                     ch.set.mode = 2;
                     ch.set.set = 5;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
                 case 7:
                     ch.set.custom3.save(flpGrid);
                     ch.set.mode = 2;
                     ch.set.set = 6;
-                    displayChampion(champion);
+                    displayChampion(id);
                     break;
             }
         }
