@@ -45,8 +45,8 @@ namespace LoLStudio2
         {
             using (var bufferedStream = new BufferedStream(File.OpenRead(file), 1200000))
             {
-                SHA256Managed sHA256Managed = new SHA256Managed();
-                byte[] hash = sHA256Managed.ComputeHash(bufferedStream);
+                SHA256Managed sha256 = new SHA256Managed();
+                byte[] hash = sha256.ComputeHash(bufferedStream);
                 // BitConverter gives "AB-CD-..."; dropping the dashes leaves 64 uppercase hex
                 // characters, so both hashes compare as plain strings.
                 return BitConverter.ToString(hash).Replace("-", string.Empty);
