@@ -240,7 +240,7 @@ namespace LoLStudio2
             tlpCalc.Controls.Add(Factory.createTableLabel((base_ + flat).ToString(), true, 50, 2));
 
             base_ = 0;
-            flat = (decimal)item.flatAttackSpeedMod;
+            flat = item.flatAttackSpeedMod;
             percent = item.percentAttackSpeedMod;
             tlpCalc.Controls.Add(Factory.createTableLabel("Attack Speed", false, 110, 2));
             tlpCalc.Controls.Add(Factory.createTableLabel("?", false, 50, 2));
@@ -281,8 +281,8 @@ namespace LoLStudio2
             tlpCalc.Controls.Add(Factory.createTableLabel(flat.ToString(), false, 50, 2));
             tlpCalc.Controls.Add(Factory.createTableLabel((base_ + flat).ToString(), true, 50, 2));
 
-            base_ = (decimal)champion.moveSpeed;
-            flat = (decimal)item.flatMovementSpeedMod;
+            base_ = champion.moveSpeed;
+            flat = item.flatMovementSpeedMod;
             percent = item.percentMovementSpeedMod;
             tlpCalc.Controls.Add(Factory.createTableLabel("MoveSpeed", false, 110, 2));
             tlpCalc.Controls.Add(Factory.createTableLabel(base_.ToString(), false, 50, 2));
