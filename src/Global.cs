@@ -21,7 +21,7 @@ namespace LoLStudio2
             // A missing or unreadable file gives null here and falls back to the defaults.
             if (settings == null)
             {
-                settings = new Settings();;
+                settings = new Settings();
             }
             // correct() without save repairs bad values in place, so loading always ends with
             // usable settings.

@@ -34,9 +34,7 @@ namespace LoLStudio2
         {
             // The file is read whole into a memory stream, which the image keeps for its lifetime;
             // createImage passes any exception on, and the loaders catch it.
-            MemoryStream ms = new MemoryStream(File.ReadAllBytes(path));
-            Image image = Image.FromStream(ms);
-            return image;
+            return Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
         }
         public static string normalize(string text, bool lowercase = false, bool inivalue = false)
         {
@@ -116,10 +114,9 @@ namespace LoLStudio2
         }
         public static T deserialize2<T>(string source) where T : class
         {
-            TextReader reader = null;
             Directory.CreateDirectory(Path.GetDirectoryName(source));
             var serializer = new XmlSerializer(typeof(T));
-            reader = new StreamReader(source);
+            TextReader reader = new StreamReader(source);
             try
             {
                 return (T)serializer.Deserialize(reader);
@@ -159,8 +156,7 @@ namespace LoLStudio2
                 StreamReader reader = new StreamReader(sourcefile);
                 string input = reader.ReadToEnd();
                 reader.Close();
-                T data = JsonConvert.DeserializeObject<T>(input);
-                return data;
+                return JsonConvert.DeserializeObject<T>(input);
             }
             catch (Exception)
             {

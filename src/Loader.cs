@@ -396,8 +396,7 @@ namespace LoLStudio2
         }
         public static bool saveSet(Champion champion)
         {
-            bool suc = Helper.serializeJSON<Set>(champion.set, Path.Combine(champion.folder, "set.json"));
-            return suc;
+            return Helper.serializeJSON<Set>(champion.set, Path.Combine(champion.folder, "set.json"));
         }
         /// <summary>
         /// Clears every .json file in the game's Recommended folder for this champion, then writes

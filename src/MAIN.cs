@@ -187,8 +187,7 @@ namespace LoLStudio2
 
                         // Each row added to the table gets a fixed row height of 20, so the rows
                         // have the same height.
-                        RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
-                        tlpStatistic.RowStyles.Add(r);
+                        tlpStatistic.RowStyles.Add(new RowStyle(SizeType.Absolute) { Height = 20f });
                     }
                 }
             }
@@ -206,8 +205,7 @@ namespace LoLStudio2
                         tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.liked.ToString(), 2, 0));
                         tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.liked, 2, 0));
 
-                        RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
-                        tlpStatistic.RowStyles.Add(r);
+                        tlpStatistic.RowStyles.Add(new RowStyle(SizeType.Absolute) { Height = 20f });
                     }
                 }
             }
@@ -225,8 +223,7 @@ namespace LoLStudio2
                         tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.won.ToString(), 2, 0));
                         tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.won, 2, 0));
 
-                        RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
-                        tlpStatistic.RowStyles.Add(r);
+                        tlpStatistic.RowStyles.Add(new RowStyle(SizeType.Absolute) { Height = 20f });
                     }
                 }
             }
@@ -246,8 +243,7 @@ namespace LoLStudio2
                         tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.success.ToString() + "%", 2, 0));
                         tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.success, 2, 0));
 
-                        RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
-                        tlpStatistic.RowStyles.Add(r);
+                        tlpStatistic.RowStyles.Add(new RowStyle(SizeType.Absolute) { Height = 20f });
                     }
                 }
             }
@@ -265,8 +261,7 @@ namespace LoLStudio2
                         tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.fun.ToString() + "%", 2, 0));
                         tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.fun, 2, 0));
 
-                        RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
-                        tlpStatistic.RowStyles.Add(r);
+                        tlpStatistic.RowStyles.Add(new RowStyle(SizeType.Absolute) { Height = 20f });
                     }
                 }
             }
@@ -284,8 +279,7 @@ namespace LoLStudio2
                         tlpStatistic.Controls.Add(Factory.createStatLabel(champion.custom.love.ToString(), 2, 0));
                         tlpStatistic.Controls.Add(Factory.createStatBar(max, champion.custom.love, 2, 0));
 
-                        RowStyle r = new RowStyle(SizeType.Absolute) { Height = 20f };
-                        tlpStatistic.RowStyles.Add(r);
+                        tlpStatistic.RowStyles.Add(new RowStyle(SizeType.Absolute) { Height = 20f });
                     }
                 }
             }
@@ -335,9 +329,7 @@ namespace LoLStudio2
             fbdFolder.Description = "Please select the League of Legends installation directory";
             fbdFolder.RootFolder = Environment.SpecialFolder.Desktop;
 
-            DialogResult b = fbdFolder.ShowDialog();
-
-            if (b != DialogResult.OK)
+            if (fbdFolder.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
@@ -1189,7 +1181,7 @@ namespace LoLStudio2
             // The "copy to myself" entry is updated on each click because the current champion
             // changes.
             miMyself.Text = "Copy to " + Global.data.champion.displayName;
-            miMyself.Tag = miMyself.Tag = Global.data.champion.id;
+            miMyself.Tag = Global.data.champion.id;
 
             // cmsCopy is shown first to pick the target set. Its handlers then open cmsChampion to
             // pick the target champion.

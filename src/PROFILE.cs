@@ -231,8 +231,7 @@ namespace LoLStudio2
         private void cbLevel_MouseWheel(object sender, EventArgs e)
         {
             pProfile.Focus();
-            HandledMouseEventArgs ee = (HandledMouseEventArgs)e;
-            ee.Handled = true;
+            ((HandledMouseEventArgs)e).Handled = true;
         }
     }
 }
