@@ -567,7 +567,6 @@ namespace LoLStudio2
 
             lChampionName.Text = champion.displayName;
             lChampionTitle.Text = champion.title;
-            lChampionTags.Text = "";
             lChampionTags.Text = champion.tags;
 
             // Setting these values fires their ValueChanged handlers, which save the custom data
@@ -811,7 +810,7 @@ namespace LoLStudio2
             // both work.
             Global.data.championsgui.Clear();
 
-            //apply titel search
+            //apply name search
             foreach (Champion champ in Global.data.champions)
             {
                 // The name search is case-insensitive. An empty search box matches every champion.
@@ -910,7 +909,7 @@ namespace LoLStudio2
         {
             Global.data.itemsgui.Clear();
 
-            //apply titel search
+            //apply name search
             foreach (Item i in Global.data.items)
             {
                 if (i.name.ToLower().Contains(tItem.Text.ToLower()))

@@ -64,12 +64,11 @@ namespace LoLStudio2
             lPortrait.Image = Helper.resizeImage(champion.portraitImage, lPortrait.Width, lPortrait.Height);
             lIcon.Image = Helper.resizeImage(champion.iconImage, lIcon.Width, lIcon.Height);
 
-            //Champion Mian Infomation
+            //Champion Main Information
             lName.Text = champion.displayName;
             lTitle.Text = champion.title;
             lHistory.Text = champion.description;
             lHistory.Refresh();
-            lTags.Text = "";
             lTags.Text = champion.tags;
 
             //Spells
