@@ -143,7 +143,7 @@ namespace LoLStudio2
             this.MinimizeBox = false;
             this.Name = "CALCULATOR";
             this.Text = "LoLStudio Calculator";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CALCULATOR_Closing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CALCULATOR_FormClosed);
             this.Load += new System.EventHandler(this.CALCULATOR_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -326,7 +326,7 @@ namespace LoLStudio2
 
         // FORM EVENTS
 
-        private void CALCULATOR_Closing(object sender, FormClosedEventArgs e)
+        private void CALCULATOR_FormClosed(object sender, FormClosedEventArgs e)
         {
             calculator = null;
         }
