@@ -224,13 +224,13 @@ namespace LoLStudio2
 
         /// <summary>
         /// Marking the wheel event handled stops the wheel from changing the selected level, and
-        /// focus moves off the combo to the scrolling panel. The cast relies on WinForms raising
-        /// MouseWheel with HandledMouseEventArgs.
+        /// focus moves off the combo to the scrolling panel. WinForms raises MouseWheel with
+        /// HandledMouseEventArgs, Mono with plain MouseEventArgs, which can't be marked.
         /// </summary>
         private void cbLevel_MouseWheel(object sender, EventArgs e)
         {
             pProfile.Focus();
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true;
         }
     }
 }
