@@ -66,11 +66,11 @@ namespace LoLStudio2.Tests
                 App.click(app.button("flpChampion", "1"));
                 app.get<Button>("bProfile").PerformClick();
 
-                ((ComboBox)profile.Controls.Find("cbLevel", true)[0]).SelectedItem = "1";
+                ComboBox level = (ComboBox)profile.Controls.Find("cbLevel", true)[0];
+                level.SelectedItem = "1";
                 Assert.Equal(new[] { "580", "90", "670" }, row(cells(profile, "tlpLevel"), "Health"));
 
                 // A wheel turn over the level box, raised as Mono raises it, leaves the level and its table.
-                ComboBox level = (ComboBox)profile.Controls.Find("cbLevel", true)[0];
                 App.raise(level, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 1, 1, -120));
                 Assert.Equal("1", level.Text);
                 Assert.Equal(new[] { "580", "90", "670" }, row(cells(profile, "tlpLevel"), "Health"));
